@@ -1,0 +1,5 @@
+using System.Activities;
+
+namespace invoices_processor.performer.du {
+    public class ProcessInvoice : Activity { }
+}

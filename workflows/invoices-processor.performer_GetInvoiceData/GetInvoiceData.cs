@@ -1,0 +1,5 @@
+using System.Activities;
+
+namespace invoices_processor.performer {
+    public class GetInvoiceData : Activity { }
+}
